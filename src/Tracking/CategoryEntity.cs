@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
@@ -25,11 +26,12 @@ namespace MellaTor.CommonDotNET.Tracking
         }
 
         /// <summary>
-        /// Brief: placeholder for adding a column value; currently has no effect.
+        /// Brief: append a column value to LogValueList; a null list becomes one of this value.
         /// </summary>
         /// <param name="logValue">the column value</param>
         public void Add(LogValue logValue)
         {
+            logValueList = (logValueList ?? new LogValue[0]).Append(logValue).ToArray();
         }
 
         [XmlAttribute("catid")]

@@ -76,11 +76,12 @@ namespace MellaTor.CommonDotNET.Tracking
         }
 
         /// <summary>
-        /// Brief: placeholder for adding a category to the LogValueEntity; currently has no effect.
+        /// Brief: append a category to CategoryList; a null list becomes one of this category.
         /// </summary>
         /// <param name="category">the category value</param>
         public void Add(CategoryEntity category)
         { 
+            categoryList = (categoryList ?? new CategoryEntity[0]).Append(category).ToArray();
         }
 
         /// <summary>
