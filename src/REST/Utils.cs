@@ -23,7 +23,7 @@ namespace MellaTor.CommonDotNET.REST
             if (!string.IsNullOrEmpty(postData))
                 using (Stream wrStream = request.GetRequestStream())
                 {
-                    byte[] dataBytes = System.Text.Encoding.UTF8.GetBytes(postData.ToCharArray());
+                    byte[] dataBytes = System.Text.Encoding.UTF8.GetBytes(postData);
                     wrStream.Write(dataBytes, 0, dataBytes.Length);
                 }
             // GetResponse throws WebException for error statuses and failed connections, so the
@@ -35,8 +35,7 @@ namespace MellaTor.CommonDotNET.REST
                     // StreamReader decodes as UTF-8 unless the body starts with a byte order mark.
                     using (StreamReader reader = new StreamReader(rdStream))
                     {
-                        string responseString = reader.ReadToEnd();
-                        return responseString;
+                        return reader.ReadToEnd();
                     }
                 }
             }
