@@ -54,8 +54,7 @@ namespace MellaTor.CommonDotNET.Tracking
             // The default UTF8Encoding writes no byte order mark, and a null string throws
             // ArgumentNullException.
             System.Text.UTF8Encoding encoding = new System.Text.UTF8Encoding();
-            byte[] byteArray = encoding.GetBytes(pXmlString);
-            return byteArray;
+            return encoding.GetBytes(pXmlString);
         }
 
         /// <summary>
@@ -67,8 +66,7 @@ namespace MellaTor.CommonDotNET.Tracking
         {
             // Invalid byte sequences become U+FFFD replacement characters instead of throwing.
             System.Text.UTF8Encoding encoding = new System.Text.UTF8Encoding();
-            string constructedString = encoding.GetString(characters);
-            return (constructedString);
+            return encoding.GetString(characters);
         }
 
         /// <summary>

@@ -26,12 +26,9 @@ namespace MellaTor.CommonDotNET.Tracking
         /// <returns> the xml string of tracking </returns>
         public string GetXmlString()
         {
-            BaseTrackingDocument logRecordDoc = null;
-             // Only GetString is called, so the document is built over an empty xml string and the
-             // result depends on logEntity.
-             logRecordDoc = new XmlTrackingDocument("");
-
-             return logRecordDoc.GetString(logEntity);
+            // Only GetString is called, so the document is built over an empty xml string and the
+            // result depends on logEntity.
+            return new XmlTrackingDocument("").GetString(logEntity);
 
 
 
